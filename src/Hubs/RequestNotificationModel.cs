@@ -1,0 +1,4 @@
+namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Hubs
+{
+    public record RequestNotificationModel(string Title, string Message);
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Models
+{
+    /// <summary>
+    /// Holds possible duplicates found when creating a client; each list is empty when none are
+    /// found.
+    /// </summary>
+    public class ClienteB2CCreateWarning
+    {
+        public IEnumerable<ModificaClienteB2CModel> ClientiB2CSimili { get; set; } = Enumerable.Empty<ModificaClienteB2CModel>();
+
+        public IEnumerable<ModificaClienteB2BModel> ClientiB2BSimili { get; set; } = Enumerable.Empty<ModificaClienteB2BModel>();
+    }
+}

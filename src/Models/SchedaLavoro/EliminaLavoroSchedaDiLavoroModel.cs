@@ -1,0 +1,4 @@
+namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Models.SchedaLavoro
+{
+    public record EliminaLavoroSchedaDiLavoroModel(Guid IdSchedaDiLavoro, Guid IdLavoro);
+}

@@ -1,0 +1,42 @@
+#nullable disable
+using System;
+
+namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Models.SchedaLavoro
+{
+    public class PneumaticoVendutoDaGestireModel
+    {
+        private string codicePosizione;
+        private string codiceDestinazione;
+
+        public Guid Id { get; set; }
+        public bool Montato { get; set; }
+        public string Descrizione { get; set; } = string.Empty;
+        public string CodiceCategoria { get; set; }
+        public string CodicePosizione
+        {
+            get => codicePosizione;
+            set
+            {
+                if (!string.IsNullOrWhiteSpace(value))
+                {
+                    codiceDestinazione = null;
+                }
+
+                codicePosizione = value;
+            }
+        }
+        public string CodiceDestinazione
+        {
+            get => codiceDestinazione;
+            set
+            {
+                if (!string.IsNullOrWhiteSpace(value))
+                {
+                    codicePosizione = null;
+                }
+
+                codiceDestinazione = value;
+            }
+        }
+    }
+}
