@@ -1,5 +1,3 @@
-using Priberex.DmcPlus.CentroServizi.Contracts.Models.Sign;
-
 namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Hubs
 {
     /// <summary>

@@ -55,5 +55,14 @@ namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Resources {
                 return ResourceManager.GetString("AlmenoUnoTraCellulareEmail", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Il campo {0} è obbligatorio.
+        /// </summary>
+        internal static string RuleRequired {
+            get {
+                return ResourceManager.GetString("RuleRequired", resourceCulture);
+            }
+        }
     }
 }

@@ -1,5 +1,5 @@
 using Priberex.DmcPlus.Adapters.Blazor.Shared.Models;
-using Priberex.DmcPlus.Adapters.Blazor.Shared.Resources.Validators;
+using Validator = Priberex.DmcPlus.Adapters.Blazor.Shared.Resources.Validators;
 using FluentValidation;
 
 namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Validators

@@ -1,0 +1,8 @@
+namespace Priberex.DmcPlus.CentroServizi.Contracts.QueryModels;
+
+public enum RispostaProblemaRilevato
+{
+    InAttesa,
+    Accettato,
+    Rifiutato
+}
