@@ -13,15 +13,11 @@ namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Validators
         public ModificaLavoroPneumaticiModelValidator()
         {
 
-            var labelValidazioneMarca = "Selezionare una marca";
-
-            var labelValidazioneQuantita = @"Selezionare una quantità";
-
             // An empty Guid or null brand fails here, with a fixed Italian message rather than a
             // localized one.
             RuleFor(x => x.IdMarca)
                 .NotEmpty()
-                .WithMessage(labelValidazioneMarca);
+                .WithMessage("Selezionare una marca");
 
 
             RuleFor(x => x.CodiceCategoria)
@@ -31,7 +27,7 @@ namespace Priberex.DmcPlus.Adapters.Blazor.Shared.Validators
             // Zero and negative quantities are rejected, so the lowest valid quantity is 1.
             RuleFor(x => x.Quantita)
                 .GreaterThan(0)
-                .WithMessage(labelValidazioneQuantita);
+                .WithMessage("Selezionare una quantità");
 
         }
     }
